@@ -1,7 +1,6 @@
 namespace Forbidden_words
 {
     using System;
-    using System.Reflection;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
 
 

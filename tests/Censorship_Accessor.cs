@@ -45,7 +45,7 @@ namespace Forbidden_words
             parameterValues[1] = word;
             // The int is boxed into the object array; the result is unboxed back to int, so the
             // target must return an int.
-            parameterValues[2] = ((object)(startIndex));
+            parameterValues[2] = startIndex;
             return ((int)(m_privateType.InvokeStatic("IndexOfWord", parameterTypes, parameterValues)));
         }
         [ShadowingAttribute("CensorshipText@0")]
